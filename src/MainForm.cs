@@ -42,13 +42,15 @@ namespace LibraryConfig
 
         private void buttonSettings_Click(object sender, EventArgs e)
         {
-            Settings l_dlg = new Settings();
-            l_dlg.LibPath = LibPath;
-            l_dlg.Lang = Lang;
-            if (l_dlg.ShowDialog(this) == DialogResult.OK)
+            using (Settings l_dlg = new Settings())
             {
-                LibPath = l_dlg.LibPath;
-                LoadSymbols();
+                l_dlg.LibPath = LibPath;
+                l_dlg.Lang = Lang;
+                if (l_dlg.ShowDialog(this) == DialogResult.OK)
+                {
+                    LibPath = l_dlg.LibPath;
+                    LoadSymbols();
+                }
             }
         }
 

@@ -37,12 +37,14 @@ namespace LibraryConfig
         }
         private void buttonLibPath_Click(object sender, EventArgs e)
         {
-            FolderBrowserDialog l_fbd = new FolderBrowserDialog();
-            // The folder browser opens at whatever path is currently typed.
-            l_fbd.SelectedPath = textBoxLibPath.Text;
-            if (l_fbd.ShowDialog() == DialogResult.OK)
+            using (FolderBrowserDialog l_fbd = new FolderBrowserDialog())
             {
-                textBoxLibPath.Text = l_fbd.SelectedPath;
+                // The folder browser opens at whatever path is currently typed.
+                l_fbd.SelectedPath = textBoxLibPath.Text;
+                if (l_fbd.ShowDialog() == DialogResult.OK)
+                {
+                    textBoxLibPath.Text = l_fbd.SelectedPath;
+                }
             }
         }
 
