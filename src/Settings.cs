@@ -65,7 +65,6 @@ namespace LibraryConfig
         #region Прочие методы
         private void TranslateForm()
         {
-            Translator l_tran = Translator.GetInstance();
             // form
             this.Text = Shared.TranslateString("ids_dlg_settings");
         }
